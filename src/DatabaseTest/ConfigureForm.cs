@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using BelneLia.Ethylene.Furnace.Properties;
 
 namespace BelneLia.Ethylene.Furnace.DatabaseTest
 {
@@ -11,6 +12,11 @@ namespace BelneLia.Ethylene.Furnace.DatabaseTest
     {
         SysInfo _sysInfo;
         readonly Timer _licenseTimer = new Timer { Interval = 1000 };
+
+        internal ConfigureForm()
+        {
+            Text = Resources.MainAppTitleBar;
+        }
 
         /// <summary>
         /// The program's version, as the build writes it into the assembly.
